@@ -499,9 +499,9 @@ namespace fileXML
 
                     // Cerca il nodo nel file XML utilizzando XPath
                     XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager_);
-                    // The control parses the text itself. Text it cannot parse as a date throws.
+                    // La data della fattura (yyyy-MM-dd) si legge nella cultura invariante, come si salva
                     if (xmlNode != null)
-                        dTPicker.Text = xmlNode.InnerText; // Assegna il valore trovato al DataTimePicker
+                        dTPicker.Value = DateTime.Parse(xmlNode.InnerText, CultureInfo.InvariantCulture); // Assegna il valore trovato al DataTimePicker
                 }
                 #endregion
 

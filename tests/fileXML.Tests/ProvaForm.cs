@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -21,12 +22,22 @@ namespace fileXML.Tests
         private readonly Queue<Action<Form>> _risposte = new Queue<Action<Form>>();
         private readonly HashSet<Form> _risposti = new HashSet<Form>();
         private readonly Timer _timer = new Timer { Interval = 50 };
+        protected readonly string _cartella = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         protected ProvaForm()
         {
             _timer.Tick += Rispondi;
             _timer.Start();
             _frm.Show();
+            Directory.CreateDirectory(_cartella);
+        }
+
+        // Copia la fattura di prova nella cartella del test, così il test può modificarla
+        protected string CopiaFattura(string nome)
+        {
+            string percorso = Path.Combine(_cartella, nome);
+            File.Copy("fattura.xml", percorso);
+            return percorso;
         }
 
         private void Rispondi(object sender, EventArgs e)
@@ -96,6 +107,7 @@ namespace fileXML.Tests
         {
             _timer.Dispose();
             _frm.Dispose();
+            Directory.Delete(_cartella, true);
         }
     }
 }

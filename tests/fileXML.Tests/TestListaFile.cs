@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,12 +13,8 @@ namespace fileXML.Tests
 
         public TestListaFile()
         {
-            string cartella = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(cartella);
-            _fileA = Path.Combine(cartella, "a.xml");
-            _fileB = Path.Combine(cartella, "b.xml");
-            File.Copy("fattura.xml", _fileA);
-            File.Copy("fattura.xml", _fileB);
+            _fileA = CopiaFattura("a.xml");
+            _fileB = CopiaFattura("b.xml");
         }
 
         private ListView Lista => Controllo<ListView>("lvFileSelezionati");
