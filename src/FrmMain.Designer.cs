@@ -801,7 +801,6 @@ namespace fileXML
             this.Name = "FrmMain";
             this.Text = "Fattura elettronica";
             this.Load += new System.EventHandler(this.FrmMain_Load);
-            this.Click += new System.EventHandler(this.FrmMain_Load);
             this.pnlTextbox.ResumeLayout(false);
             this.pnlTextbox.PerformLayout();
             this.pnlDatiPagamento.ResumeLayout(false);

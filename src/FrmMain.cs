@@ -166,10 +166,8 @@ namespace fileXML
             {
                 if (Program._listaNomiFile.Contains(tbFileCampi.Text))
                 {
-                    // Running InizializzaDizionario after the save means typed descriptions are
-                    // dropped once the file is written or the save fails.
+                    // Le descrizioni digitate si azzerano in ModificaFileXML solo a file scritto
                     ModificaFileXML(tbFileCampi.Text);
-                    InizializzaDizionario();
                     if (lvFileSelezionati.Items.Count == 0)
                         MessageBox.Show("Nessun file selezionato!");
                 }
@@ -299,6 +297,7 @@ namespace fileXML
                     string fileName = Path.GetFileName(nomeFile); // Prendi solo il nome del file originale
                     string outputFilePath = Path.Combine(outputFolderPath, fileName); // Combina la cartella con il nome del file
                     _xmlDoc.Save(outputFilePath);
+                    InizializzaDizionario();
                     MessageBox.Show("Modifica del file: " + nomeFile + " completata con successo!");
 
                 } else
@@ -364,8 +363,6 @@ namespace fileXML
         }
         private void FrmMain_Load(object sender, EventArgs e)
         {
-            // This handler is also wired to the form's Click event, so clicking an empty area of
-            // the form clears the file list too.
             Program._listaNomiFile.Clear();
             lvFileSelezionati.Items.Clear();
 
@@ -407,6 +404,8 @@ namespace fileXML
 
         private void btSelezionaCampi_Click(object sender, EventArgs e)
         {
+            // Il nuovo file parte dalla linea 1, prima che le descrizioni digitate e le liste si azzerino
+            nudNumeroLinea.Value = 1;
             // Resets typed descriptions so the newly chosen file starts unedited.
             InizializzaDizionario();
             string nomeFile = "";

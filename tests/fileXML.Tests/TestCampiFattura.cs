@@ -105,6 +105,44 @@ namespace fileXML.Tests
             Assert.Equal(atteso.OuterXml, salvato.OuterXml);
         }
 
+        private string[] DescrizioniSalvate(string cartella, string nome)
+        {
+            var salvato = new XmlDocument();
+            salvato.Load(Path.Combine(cartella, nome));
+            return salvato.SelectNodes("//Descrizione").Cast<XmlNode>().Select(n => n.InnerText).ToArray();
+        }
+
+        [Fact]
+        public void UnAltroFileMostratoDallaLinea3TieneLeSueDescrizioni()
+        {
+            MostraCampi(_fattura);
+            NumeroLinea.Value = 3;
+            string altro = CopiaFattura("altra.xml");
+            AggiungiFile(altro);
+            Controllo<ListView>("lvFileSelezionati").Items[0].Selected = false;
+            Controllo<ListView>("lvFileSelezionati").Items[1].Selected = true;
+            Clic("btSelezionaCampi");
+            Controllo<TextBox>("tbDescrizione").Text = "Carta riciclata";
+            string uscita = Directory.CreateDirectory(Path.Combine(_cartella, "uscita")).FullName;
+
+            Clic("btSostituisci", ScegliCartella(uscita));
+
+            Assert.Equal(new[] { "Carta riciclata", "Toner nero", "Libro contabile" }, DescrizioniSalvate(uscita, "altra.xml"));
+        }
+
+        [Fact]
+        public void DescrizioneDigitataResisteAlSalvataggioAnnullato()
+        {
+            MostraCampi(_fattura);
+            Controllo<TextBox>("tbDescrizione").Text = "Carta riciclata";
+            string uscita = Directory.CreateDirectory(Path.Combine(_cartella, "uscita")).FullName;
+
+            Clic("btSostituisci", Premi("Cancel"));
+            Clic("btSostituisci", ScegliCartella(uscita));
+
+            Assert.Equal(new[] { "Carta riciclata", "Toner nero", "Libro contabile" }, DescrizioniSalvate(uscita, "fattura.xml"));
+        }
+
         [Fact]
         public void SostituisciNonSalvaSenzaCampiObbligatoriFileInListaOCartella()
         {

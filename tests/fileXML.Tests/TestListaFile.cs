@@ -72,6 +72,15 @@ namespace fileXML.Tests
         }
 
         [Fact]
+        public void ClicSullaFinestraLasciaLaLista()
+        {
+            AggiungiFile(_fileA);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_frm, new object[] { EventArgs.Empty });
+            Assert.Equal(new[] { _fileA }, FileInLista);
+            Assert.Equal(new[] { _fileA }, Program._listaNomiFile);
+        }
+
+        [Fact]
         public void EliminaTuttoChiedeConferma()
         {
             AggiungiFile(_fileA, _fileB);
