@@ -10,16 +10,19 @@ namespace fileXML.Tests
     public class TestCampiFattura : ProvaForm
     {
         private readonly string _fattura;
+        private readonly string _uscita;
 
         public TestCampiFattura()
         {
             _fattura = CopiaFattura("fattura.xml");
+            _uscita = Directory.CreateDirectory(Path.Combine(_cartella, "uscita")).FullName;
         }
 
         private void MostraCampi(string file)
         {
             AggiungiFile(file);
-            Controllo<ListView>("lvFileSelezionati").Items[0].Selected = true;
+            foreach (ListViewItem elemento in Controllo<ListView>("lvFileSelezionati").Items)
+                elemento.Selected = elemento.Text == file;
             Clic("btSelezionaCampi");
         }
 
@@ -88,9 +91,8 @@ namespace fileXML.Tests
             Controllo<DateTimePicker>("dtmDataScadenzaPagamento").Value = new DateTime(2026, 5, 31);
             NumeroLinea.Value = 2;
             Controllo<TextBox>("tbDescrizione").Text = "Toner ciano";
-            string uscita = Directory.CreateDirectory(Path.Combine(_cartella, "uscita")).FullName;
 
-            Clic("btSostituisci", ScegliCartella(uscita));
+            Clic("btSostituisci", ScegliCartella(_uscita));
 
             Assert.Equal(new[] { "Modifica del file: " + _fattura + " completata con successo!" }, _messaggi);
             var atteso = new XmlDocument();
@@ -101,14 +103,14 @@ namespace fileXML.Tests
             atteso.SelectSingleNode("//DataScadenzaPagamento").InnerText = "2026-05-31";
             atteso.SelectNodes("//Descrizione")[1].InnerText = "Toner ciano";
             var salvato = new XmlDocument();
-            salvato.Load(Path.Combine(uscita, "fattura.xml"));
+            salvato.Load(Path.Combine(_uscita, "fattura.xml"));
             Assert.Equal(atteso.OuterXml, salvato.OuterXml);
         }
 
-        private string[] DescrizioniSalvate(string cartella, string nome)
+        private string[] DescrizioniSalvate(string nome)
         {
             var salvato = new XmlDocument();
-            salvato.Load(Path.Combine(cartella, nome));
+            salvato.Load(Path.Combine(_uscita, nome));
             return salvato.SelectNodes("//Descrizione").Cast<XmlNode>().Select(n => n.InnerText).ToArray();
         }
 
@@ -117,17 +119,12 @@ namespace fileXML.Tests
         {
             MostraCampi(_fattura);
             NumeroLinea.Value = 3;
-            string altro = CopiaFattura("altra.xml");
-            AggiungiFile(altro);
-            Controllo<ListView>("lvFileSelezionati").Items[0].Selected = false;
-            Controllo<ListView>("lvFileSelezionati").Items[1].Selected = true;
-            Clic("btSelezionaCampi");
+            MostraCampi(CopiaFattura("altra.xml"));
             Controllo<TextBox>("tbDescrizione").Text = "Carta riciclata";
-            string uscita = Directory.CreateDirectory(Path.Combine(_cartella, "uscita")).FullName;
 
-            Clic("btSostituisci", ScegliCartella(uscita));
+            Clic("btSostituisci", ScegliCartella(_uscita));
 
-            Assert.Equal(new[] { "Carta riciclata", "Toner nero", "Libro contabile" }, DescrizioniSalvate(uscita, "altra.xml"));
+            Assert.Equal(new[] { "Carta riciclata", "Toner nero", "Libro contabile" }, DescrizioniSalvate("altra.xml"));
         }
 
         [Fact]
@@ -135,12 +132,11 @@ namespace fileXML.Tests
         {
             MostraCampi(_fattura);
             Controllo<TextBox>("tbDescrizione").Text = "Carta riciclata";
-            string uscita = Directory.CreateDirectory(Path.Combine(_cartella, "uscita")).FullName;
 
             Clic("btSostituisci", Premi("Cancel"));
-            Clic("btSostituisci", ScegliCartella(uscita));
+            Clic("btSostituisci", ScegliCartella(_uscita));
 
-            Assert.Equal(new[] { "Carta riciclata", "Toner nero", "Libro contabile" }, DescrizioniSalvate(uscita, "fattura.xml"));
+            Assert.Equal(new[] { "Carta riciclata", "Toner nero", "Libro contabile" }, DescrizioniSalvate("fattura.xml"));
         }
 
         [Fact]
