@@ -618,10 +618,9 @@ namespace fileXML
                 // Aggiorno i campi di testo per il numero di linea specificato
                 tbCodiceValore.Text = Program._codiciValore[Convert.ToInt32(nudNumeroLinea.Value - 1)];
                 // A value different from the placeholder means the user already typed a
-                // description for this line. It takes precedence over the file's text. Keys exist
-                // only for lines 1 to 12, so a higher line number throws KeyNotFoundException,
-                // which the catch reports.
-                if(_valoriDescrizione[nudNumeroLinea.Value] != "descrizione124567890")
+                // description for this line. It takes precedence over the file's text.
+                // Una linea senza chiave nel dizionario (oltre la 12) vale come non modificata.
+                if(_valoriDescrizione.TryGetValue(nudNumeroLinea.Value, out string descrizioneDigitata) && descrizioneDigitata != "descrizione124567890")
                     tbDescrizione.Text = _valoriDescrizione[nudNumeroLinea.Value];
                 else
                     tbDescrizione.Text = Program._descrizioni[Convert.ToInt32(nudNumeroLinea.Value - 1)];
@@ -663,7 +662,7 @@ namespace fileXML
             for (int i = 0; i < nodiNumeroLinea.Count; i++)
             {
                 // Controlla se il valore nel dizionario `_valoriDescrizione` non è il valore predefinito.
-                if (_valoriDescrizione[nudNumeroLinea.Value] != "descrizione124567890")
+                if (_valoriDescrizione.TryGetValue(nudNumeroLinea.Value, out string descrizioneDigitata) && descrizioneDigitata != "descrizione124567890")
                 {
                     // Aggiorna la lista `Program._descrizioni` con la nuova descrizione.
                     Program._descrizioni[index] = _valoriDescrizione[nudNumeroLinea.Value];

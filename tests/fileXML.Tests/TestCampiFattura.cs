@@ -70,6 +70,32 @@ namespace fileXML.Tests
         }
 
         [Fact]
+        public void FatturaConPiuDi12LineeMostraESalvaLaLinea13()
+        {
+            // Le linee da 4 a 13 copiano la prima, ognuna con la sua descrizione
+            var lunga = new XmlDocument();
+            lunga.Load(_fattura);
+            XmlNode prima = lunga.SelectSingleNode("//DettaglioLinee");
+            for (int linea = 13; linea > 3; linea--)
+            {
+                XmlNode copia = prima.CloneNode(true);
+                copia["NumeroLinea"].InnerText = linea.ToString();
+                copia["Descrizione"].InnerText = "Linea " + linea;
+                prima.ParentNode.InsertAfter(copia, lunga.SelectNodes("//DettaglioLinee")[2]);
+            }
+            lunga.Save(_fattura);
+            MostraCampi(_fattura);
+
+            NumeroLinea.Value = 13;
+            Assert.Equal(new[] { "ART-001", "Linea 13", "10.00", "RISME", "5.00", "22.00" }, CampiLinea());
+            Controllo<TextBox>("tbDescrizione").Text = "Carta riciclata";
+            Clic("btSostituisci", ScegliCartella(_uscita));
+
+            Assert.Equal(new[] { "Modifica del file: " + _fattura + " completata con successo!" }, _messaggi);
+            Assert.Equal(new[] { "Linea 12", "Carta riciclata" }, DescrizioniSalvate("fattura.xml").Skip(11));
+        }
+
+        [Fact]
         public void DescrizioneModificataRestaAllaSuaLinea()
         {
             MostraCampi(_fattura);
