@@ -621,7 +621,7 @@ namespace fileXML
                 // description for this line. It takes precedence over the file's text.
                 // Una linea senza chiave nel dizionario (oltre la 12) vale come non modificata.
                 if(_valoriDescrizione.TryGetValue(nudNumeroLinea.Value, out string descrizioneDigitata) && descrizioneDigitata != "descrizione124567890")
-                    tbDescrizione.Text = _valoriDescrizione[nudNumeroLinea.Value];
+                    tbDescrizione.Text = descrizioneDigitata;
                 else
                     tbDescrizione.Text = Program._descrizioni[Convert.ToInt32(nudNumeroLinea.Value - 1)];
                 // An index of Value - 1 maps line 3 to list entry 2. A file with fewer elements of
@@ -665,7 +665,7 @@ namespace fileXML
                 if (_valoriDescrizione.TryGetValue(nudNumeroLinea.Value, out string descrizioneDigitata) && descrizioneDigitata != "descrizione124567890")
                 {
                     // Aggiorna la lista `Program._descrizioni` con la nuova descrizione.
-                    Program._descrizioni[index] = _valoriDescrizione[nudNumeroLinea.Value];
+                    Program._descrizioni[index] = descrizioneDigitata;
 
                     // Imposta il testo nel nodo XML corrispondente.
                     nodiDescrizione[i].InnerText = Program._descrizioni[i];
