@@ -471,7 +471,7 @@ namespace fileXML
             this.btPulisciTutto.TabIndex = 18;
             this.btPulisciTutto.Text = "Elimina tutto";
             this.btPulisciTutto.UseVisualStyleBackColor = false;
-            this.btPulisciTutto.Click += new System.EventHandler(this.btPulisci_Click);
+            this.btPulisciTutto.Click += new System.EventHandler(this.btPulisciTutto_Click);
             // 
             // pnlDatiGenerali
             // 
@@ -596,7 +596,7 @@ namespace fileXML
             this.btPulisci.TabIndex = 19;
             this.btPulisci.Text = "Elimina elemento selezionato";
             this.btPulisci.UseVisualStyleBackColor = false;
-            this.btPulisci.Click += new System.EventHandler(this.btPulisci_Click_1);
+            this.btPulisci.Click += new System.EventHandler(this.btPulisci_Click);
             // 
             // pnlCessionarioCommittente
             // 

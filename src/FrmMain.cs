@@ -369,7 +369,7 @@ namespace fileXML
             
         }
 
-        private void btPulisci_Click(object sender, EventArgs e)
+        private void btPulisciTutto_Click(object sender, EventArgs e)
         {
             var response_eliminaTutto = MessageBox.Show(
                 "Sei sicuro di voler eliminare tutti i file dalla listview? ", "Conferma Eliminazione",
@@ -389,7 +389,7 @@ namespace fileXML
         /// <summary>
         /// Only the first selected item is removed, even when several are selected.
         /// </summary>
-        private void btPulisci_Click_1(object sender, EventArgs e)
+        private void btPulisci_Click(object sender, EventArgs e)
         {
             if (lvFileSelezionati.SelectedIndices.Count > 0)
             {
