@@ -321,7 +321,7 @@ namespace fileXML
         /// <summary>
         /// Both parameters are passed by value, so nothing set here reaches the caller.
         /// </summary>
-        private void SelezioneFile(string _nomeFile,bool _presente)
+        private void SelezioneFile(string nomeFile,bool presente)
          {
             bool notSelected = false;
             OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -331,19 +331,19 @@ namespace fileXML
             {
                 foreach (string filename in openFileDialog.FileNames)
                 {
-                    _presente = false;
+                    presente = false;
                     // The comparison is ordinal and case-sensitive, so the same path typed with
                     // different casing is treated as a new file.
                     for (int i = 0; i < Program._listaNomiFile.Count; i++)
                     {
                         if (filename == Program._listaNomiFile[i])
                         {
-                            _presente = true;
+                            presente = true;
                             break;
                         }
                     }
 
-                    if (_presente)
+                    if (presente)
                     {
                         MessageBox.Show("Il file " + filename + " che hai selezionato è già stato scelto!");
                     }
@@ -431,8 +431,8 @@ namespace fileXML
                 // exception is not handled here.
                 xmlDocCampiSelezionati.Load(tbFileCampi.Text);
 
-                XmlNamespaceManager nsManager_ = new XmlNamespaceManager(xmlDocCampiSelezionati.NameTable);
-                nsManager_.AddNamespace("ns1", "http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v1.2"); // Definisci i namespace usati
+                XmlNamespaceManager nsManager = new XmlNamespaceManager(xmlDocCampiSelezionati.NameTable);
+                nsManager.AddNamespace("ns1", "http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v1.2"); // Definisci i namespace usati
                 
                 #region TEXTBOX
 
@@ -443,7 +443,7 @@ namespace fileXML
                     TextBox txtBox = this.Controls.Find("tb" + curPath.Key, true)[0] as TextBox;
 
                     // Cerca il nodo nel file XML utilizzando XPath
-                    XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager_);
+                    XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager);
                     // Controls.Find uses "tb" plus the key, so each key needs a control with
                     // exactly that name, or [0] throws IndexOutOfRangeException.
                     if (xmlNode != null)
@@ -460,7 +460,7 @@ namespace fileXML
                     NumericUpDown numBox = this.Controls.Find("nud" + curPath.Key, true)[0] as NumericUpDown;
 
                     // Cerca il nodo nel file XML utilizzando XPath
-                    XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager_);
+                    XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager);
                     // For example, "3,00" becomes "3.00" and is parsed as 3. Rounding to 2 places
                     // does not change an integer line number.
                     if (xmlNode != null && numBox != null)
@@ -497,7 +497,7 @@ namespace fileXML
                     DateTimePicker dTPicker = this.Controls.Find("dtm" + curPath.Key, true)[0] as DateTimePicker;
 
                     // Cerca il nodo nel file XML utilizzando XPath
-                    XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager_);
+                    XmlNode xmlNode = xmlDocCampiSelezionati.SelectSingleNode(curPath.Value, nsManager);
                     // La data della fattura (yyyy-MM-dd) si legge nella cultura invariante, come si salva
                     if (xmlNode != null)
                         dTPicker.Value = DateTime.Parse(xmlNode.InnerText, CultureInfo.InvariantCulture); // Assegna il valore trovato al DataTimePicker
@@ -547,12 +547,12 @@ namespace fileXML
                 // elements anywhere in the document, not only inside DettaglioLinee. The lists
                 // stay aligned by position only while each line carries every one of these
                 // elements.
-                XmlNodeList nodicodiceValore = _xmlDoc.SelectNodes("//CodiceValore");
+                XmlNodeList nodiCodiceValore = _xmlDoc.SelectNodes("//CodiceValore");
                 XmlNodeList nodiDescrizione = _xmlDoc.SelectNodes("//Descrizione");
                 XmlNodeList nodiQuantita = _xmlDoc.SelectNodes("//Quantita");
                 XmlNodeList nodiUnitaMisura = _xmlDoc.SelectNodes("//UnitaMisura");
-                XmlNodeList nodiprezzoUnitario = _xmlDoc.SelectNodes("//PrezzoUnitario");
-                XmlNodeList nodiliquotaIVA = _xmlDoc.SelectNodes("//AliquotaIVA");
+                XmlNodeList nodiPrezzoUnitario = _xmlDoc.SelectNodes("//PrezzoUnitario");
+                XmlNodeList nodiAliquotaIVA = _xmlDoc.SelectNodes("//AliquotaIVA");
 
                 
                 // Changing Maximum below the current Value moves Value down, which raises
@@ -571,45 +571,45 @@ namespace fileXML
                 #region AGGIUNGO I VALORI NELLE LISTE
 
                 // Aggiungo i dati estratti negli oggetti della classe `Program`
-                foreach (XmlNode nodoPromo in nodiNumeroLinea)
+                foreach (XmlNode nodo in nodiNumeroLinea)
                 {
                     // Convert.ToInt32 throws on text that is not an integer; the catch below
                     // reports it as a modification error.
-                    int numeroLinea = Convert.ToInt32(nodoPromo.InnerText); // Converte il valore del nodo in un numero
+                    int numeroLinea = Convert.ToInt32(nodo.InnerText); // Converte il valore del nodo in un numero
                     // The lists are appended to here and never cleared in this method. Callers
                     // that clear them first, such as btSelezionaCampi_Click, keep each index equal
                     // to a line position.
                     Program._numeriLinea.Add(numeroLinea);
                 }
-                foreach (XmlNode nodoPromo in nodicodiceValore)
+                foreach (XmlNode nodo in nodiCodiceValore)
                 {
-                    string codiceValore = nodoPromo.InnerText;
+                    string codiceValore = nodo.InnerText;
                     Program._codiciValore.Add(codiceValore);
                 }
-                foreach (XmlNode nodoPromo in nodiDescrizione)
+                foreach (XmlNode nodo in nodiDescrizione)
                 {
-                    string descrizione = nodoPromo.InnerText;
+                    string descrizione = nodo.InnerText;
                     Program._descrizioni.Add(descrizione);
                 }
-                foreach (XmlNode nodoPromo in nodiQuantita)
+                foreach (XmlNode nodo in nodiQuantita)
                 {
-                    string quantita = nodoPromo.InnerText;
+                    string quantita = nodo.InnerText;
                     Program._quantita.Add(quantita);
                 }
-                foreach (XmlNode nodoPromo in nodiUnitaMisura)
+                foreach (XmlNode nodo in nodiUnitaMisura)
                 {
-                    string unitaDiMisura = nodoPromo.InnerText;
+                    string unitaDiMisura = nodo.InnerText;
                     Program._unitaMisura.Add(unitaDiMisura);
                 }
-                foreach (XmlNode nodoPromo in nodiprezzoUnitario)
+                foreach (XmlNode nodo in nodiPrezzoUnitario)
                 {
-                    string prezzoUnitario = nodoPromo.InnerText;
+                    string prezzoUnitario = nodo.InnerText;
                     Program._prezziUnitari.Add(prezzoUnitario);
                 }
-                foreach (XmlNode nodoPromo in nodiliquotaIVA)
+                foreach (XmlNode nodo in nodiAliquotaIVA)
                 {
-                    string liquotaIVA = nodoPromo.InnerText;
-                    Program._aliquoteIVA.Add(liquotaIVA);
+                    string aliquotaIVA = nodo.InnerText;
+                    Program._aliquoteIVA.Add(aliquotaIVA);
                 }
                 #endregion
 
