@@ -160,9 +160,7 @@ namespace fileXML
         /// </summary>
         private void btSostituisci_Click(object sender, EventArgs e)
         {
-            bool toReturn = false;
-            toReturn = ControllaTextbox();
-            if (toReturn && tbFileCampi.Text != "")
+            if (ControllaTextbox() && tbFileCampi.Text != "")
             {
                 if (Program._listaNomiFile.Contains(tbFileCampi.Text))
                 {
@@ -312,10 +310,7 @@ namespace fileXML
         }
         private void btSelezionaFile_Click(object sender, EventArgs e)
         {
-            string nomeFile = "";
-            bool presente = false;
-
-            SelezioneFile(nomeFile, presente);
+            SelezioneFile("", false);
         }
 
         /// <summary>
@@ -323,7 +318,6 @@ namespace fileXML
         /// </summary>
         private void SelezioneFile(string nomeFile,bool presente)
          {
-            bool notSelected = false;
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "XML Files|*.xml";
             openFileDialog.Multiselect = true; // Abilita la selezione multipla
@@ -355,10 +349,6 @@ namespace fileXML
                         Program._listaNomiFile.Add(filename);
                     }
                 }
-            }
-            else
-            {
-                notSelected = true;
             }
         }
         private void FrmMain_Load(object sender, EventArgs e)
